@@ -17,12 +17,18 @@ namespace TestRobotBaseClient.Tests
         private WebSocketServer _server;
         private readonly List<RequestData> _requests = new List<RequestData>();
         private int _opened;
+        private int _closed;
 
         public Func<RequestData, ResponseData> Reply = r => null;
 
         public int Opened
         {
             get { lock (_requests) return _opened; }
+        }
+
+        public int Closed
+        {
+            get { lock (_requests) return _closed; }
         }
 
         public List<RequestData> Requests
@@ -69,6 +75,11 @@ namespace TestRobotBaseClient.Tests
             protected override void OnOpen()
             {
                 lock (Owner._requests) Owner._opened++;
+            }
+
+            protected override void OnClose(CloseEventArgs e)
+            {
+                lock (Owner._requests) Owner._closed++;
             }
 
             protected override void OnMessage(MessageEventArgs e)
