@@ -133,15 +133,9 @@ namespace RobotBaseService
                             Fail(rd, "次数须大于0");
                         break;
                     case CmdEnum.Ultrasonic:
-                        int num = r.utparams.num;
-                        if (num < 1 || num > Ultrasonic.Length)
-                        {
-                            Fail(rd, "无此传感器");
-                            break;
-                        }
                         rd.utparams = new UltrasonicParams();
-                        rd.utparams.num = num;
-                        rd.utparams.distance = Ultrasonic[num - 1];
+                        rd.utparams.num = r.utparams.num;
+                        rd.utparams.distance = Ultrasonic[r.utparams.num - 1];
                         if (rd.utparams.distance < r.utparams.distance)
                             rd.state = StateEnum.Fail;
                         break;
