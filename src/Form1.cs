@@ -489,10 +489,15 @@ namespace TestRobotBaseClient
                     // Each digit is parsed as hex, which for 1 to 7 gives the same value, so num
                     // equals i. For example, i = 7 gives "7", which gives 7.
                     rd.utparams.num = (byte)Convert.ToInt32(i.ToString(), 16);
-                    // The distance is read from the text box on every send, so edits take effect
-                    // on the next request. A non-numeric value throws on this worker thread.
-                    rd.utparams.distance = Convert.ToInt16(txtDistance.Text);
-                    SendMessage(rd);
+                    // The distance is read from the text box on the UI thread on every send, so
+                    // edits take effect on the next request. An empty or non-numeric value sends
+                    // nothing until the box holds a number again.
+                    short distance;
+                    if (short.TryParse((string)this.Invoke((Func<string>)(() => txtDistance.Text)), out distance))
+                    {
+                        rd.utparams.distance = distance;
+                        SendMessage(rd);
+                    }
                     Thread.Sleep(150);
                 }
             }

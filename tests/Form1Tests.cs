@@ -235,7 +235,7 @@ namespace TestRobotBaseClient.Tests
         }
 
         [Fact]
-        public void Ultrasonic_SweepColoursSensors_StopResetsPanel()
+        public void Ultrasonic_SweepColoursSensors_StopResetsPanel_EmptyDistanceSendsNothing()
         {
             // Odd sensors pass and even ones fail; each reading is ten times the sensor number.
             _server.Reply = r => new ResponseData
@@ -270,6 +270,17 @@ namespace TestRobotBaseClient.Tests
                 Assert.Equal(string.Empty, Get<Label>("lbl" + i).Text);
                 Assert.True(IsRed(Get<PictureBox>("pic" + i)));
             }
+
+            // An empty distance sends nothing, and the sweep goes on once it holds a number.
+            int sent = _server.Requests.Count;
+            Get<TextBox>("txtDistance").Text = string.Empty;
+            Click("btnCSBStart");
+            Pump(500);
+            Assert.Equal(sent, _server.Requests.Count);
+            Get<TextBox>("txtDistance").Text = "25";
+            Until(() => _server.Requests.Count > sent);
+            Assert.All(_server.Requests.Skip(sent), r => Assert.Equal(25, r.utparams.distance));
+            Click("btnCSBStop");
         }
 
         [Fact]
