@@ -338,12 +338,16 @@ namespace TestRobotBaseClient
             RequestData rd = new RequestData();
             rd.cmd = CmdEnum.FaceColor;
             rd.facecolorparams = new FaceColorParams();
-            // Convert.ToInt16 throws FormatException on non-numeric text or OverflowException
-            // outside -32768 to 32767. Either exception is raised on the UI thread.
-            rd.facecolorparams.id = Convert.ToInt16(txtSID.Text);
-            rd.facecolorparams.colorR = Convert.ToInt16(txtSR.Text);
-            rd.facecolorparams.colorG = Convert.ToInt16(txtSG.Text);
-            rd.facecolorparams.colorB = Convert.ToInt16(txtSB.Text);
+            // Nothing is sent while a box holds non-numeric text or a value outside -32768 to
+            // 32767.
+            short id, colorR, colorG, colorB;
+            if (!short.TryParse(txtSID.Text, out id) || !short.TryParse(txtSR.Text, out colorR)
+                || !short.TryParse(txtSG.Text, out colorG) || !short.TryParse(txtSB.Text, out colorB))
+                return;
+            rd.facecolorparams.id = id;
+            rd.facecolorparams.colorR = colorR;
+            rd.facecolorparams.colorG = colorG;
+            rd.facecolorparams.colorB = colorB;
             SendMessage(rd);
         }
 
@@ -415,9 +419,12 @@ namespace TestRobotBaseClient
             RequestData rd = new RequestData();
             rd.cmd = CmdEnum.StressTest;
             rd.stparams = new StressTestParams();
-            // int.Parse throws on empty or non-numeric input, so nothing is sent then.
-            rd.stparams.motor = int.Parse(txtMotor.Text);
-            rd.stparams.count = int.Parse(txtCount.Text);
+            // Nothing is sent while a box is empty or holds non-numeric text.
+            int motor, count;
+            if (!int.TryParse(txtMotor.Text, out motor) || !int.TryParse(txtCount.Text, out count))
+                return;
+            rd.stparams.motor = motor;
+            rd.stparams.count = count;
             SendMessage(rd);
         }
 

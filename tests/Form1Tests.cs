@@ -159,7 +159,7 @@ namespace TestRobotBaseClient.Tests
         }
 
         [Fact]
-        public void FaceColor_SendsBoxValues_NonNumericThrowsAndSendsNothing()
+        public void FaceColor_SendsBoxValues_NonNumericSendsNothing()
         {
             Answer(StateEnum.Success, null);
             Get<TextBox>("txtSID").Text = "2";
@@ -173,13 +173,13 @@ namespace TestRobotBaseClient.Tests
             Assert.Equal("表情设置正常\n", Log);
 
             Get<TextBox>("txtSG").Text = "绿";
-            Assert.Throws<FormatException>(() => Click("btnSFaceColor"));
+            Click("btnSFaceColor");
             Pump(300);
             Assert.Single(_server.Requests);
         }
 
         [Fact]
-        public void StressTest_SendsMotorAndCount_EmptyCountThrowsAndSendsNothing()
+        public void StressTest_SendsMotorAndCount_EmptyCountSendsNothing()
         {
             Answer(StateEnum.Fail, "电机过热");
             Get<TextBox>("txtMotor").Text = "3";
@@ -191,7 +191,7 @@ namespace TestRobotBaseClient.Tests
             Assert.Equal("电机疲劳测试异常:电机过热\n", Log);
 
             Get<TextBox>("txtCount").Text = string.Empty;
-            Assert.Throws<FormatException>(() => Click("cmdStressTest"));
+            Click("cmdStressTest");
             Pump(300);
             Assert.Single(_server.Requests);
         }
