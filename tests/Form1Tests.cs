@@ -114,35 +114,15 @@ namespace TestRobotBaseClient.Tests
         }
 
         [Fact]
-        public void DumpEnergy_SendsAndShowsValue()
-        {
-            Answer(StateEnum.Success, "85%");
-            Click("cmdDumpEnergy");
-            Until(() => Log != string.Empty);
-            Assert.Equal(new[] { CmdEnum.GetDumpEnergy }, Sent());
-            Assert.Equal("电量：85%\n", Log);
-        }
-
-        [Fact]
-        public void ScramButton_SendsAndShowsValue()
-        {
-            Answer(StateEnum.Success, "按下");
-            Click("cmdStop");
-            Until(() => Log != string.Empty);
-            Assert.Equal(new[] { CmdEnum.GetScramButton }, Sent());
-            Assert.Equal("急停按钮：按下\n", Log);
-        }
-
-        [Fact]
-        public void DeviceInformation_EachButtonSendsItsCommandAndShowsCaption()
+        public void Queries_EachButtonSendsItsCommandAndShowsCaption()
         {
             Answer(StateEnum.Success, "v");
-            foreach (string b in new[] { "cmdPN", "cmdHV", "cmdSN", "cmdMD", "cmdGPSID", "cmdSystemKey", "cmdProgramVersion" })
+            foreach (string b in new[] { "cmdDumpEnergy", "cmdStop", "cmdPN", "cmdHV", "cmdSN", "cmdMD", "cmdGPSID", "cmdSystemKey", "cmdProgramVersion" })
                 Click(b);
-            Until(() => Log.Count(c => c == '\n') == 7);
-            Assert.Equal(new[] { CmdEnum.GetPartNumber, CmdEnum.GetHardwareVersion, CmdEnum.GetSN, CmdEnum.GetManufactureDate,
-                CmdEnum.GetGPSID, CmdEnum.GetSystemKey, CmdEnum.GetProgramVersion }, Sent());
-            Assert.Equal("产品型号:v\n硬件版本:v\n序列号:v\n出厂日期:v\nGPSID:v\n激活码:v\n程序版本：v\n", Log);
+            Until(() => Log.Count(c => c == '\n') == 9);
+            Assert.Equal(new[] { CmdEnum.GetDumpEnergy, CmdEnum.GetScramButton, CmdEnum.GetPartNumber, CmdEnum.GetHardwareVersion, CmdEnum.GetSN,
+                CmdEnum.GetManufactureDate, CmdEnum.GetGPSID, CmdEnum.GetSystemKey, CmdEnum.GetProgramVersion }, Sent());
+            Assert.Equal("电量：v\n急停按钮：v\n产品型号:v\n硬件版本:v\n序列号:v\n出厂日期:v\nGPSID:v\n激活码:v\n程序版本：v\n", Log);
         }
 
         [Fact]
