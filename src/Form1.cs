@@ -56,7 +56,7 @@ namespace TestRobotBaseClient
                 }
                 return null;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -147,7 +147,7 @@ namespace TestRobotBaseClient
                 return;
             // Every reply is shown through Invoke, since websocket-sharp raises events off the UI
             // thread.
-            ResponseData rd = JsonHelper.DeserializeJsonToObject<ResponseData>(e.Data.ToString());
+            ResponseData rd = JsonHelper.DeserializeJsonToObject<ResponseData>(e.Data);
             switch (rd.cmd)
             {
                 case CmdEnum.GetScramButton:
@@ -157,7 +157,7 @@ namespace TestRobotBaseClient
                     this.Invoke((Action)(() => richTextBox1.AppendText("电量：" + rd.value)));
                     break;
                 case CmdEnum.Wakeup:
-                    this.Invoke((Action)(() => richTextBox1.AppendText("语音唤醒信号"))); ;
+                    this.Invoke((Action)(() => richTextBox1.AppendText("语音唤醒信号")));
                     break;
                 case CmdEnum.GetPartNumber:
                     this.Invoke((Action)(() => richTextBox1.AppendText("产品型号:" + rd.value)));
@@ -224,17 +224,15 @@ namespace TestRobotBaseClient
                         // instance fields, because designer fields are private. If no field has
                         // that name, GetField returns null and the exception is swallowed by the
                         // catch below, so that reading is silently dropped.
-                        var pv = this.GetType().GetField(sPictureName, BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                        PictureBox p = (PictureBox)pv;
-                        var lv = this.GetType().GetField(sLabel, BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
-                        Label l = (Label)lv;
+                        PictureBox p = (PictureBox)this.GetType().GetField(sPictureName, BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+                        Label l = (Label)this.GetType().GetField(sLabel, BindingFlags.IgnoreCase | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
                         if (rd.state == StateEnum.Success)
                             this.Invoke((Action)(() => p.Image = Resources.Green));
                         else
                             this.Invoke((Action)(() => p.Image = Resources.Red));
                         this.Invoke((Action)(() => l.Text = rd.utparams.distance.ToString()));
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                     }
                     // This case returns instead of breaking, so ultrasonic replies skip the
