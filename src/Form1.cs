@@ -491,9 +491,7 @@ namespace TestRobotBaseClient
                 // ms each, a full sweep takes about 1050 ms.
                 for (int i = 1; i < 8; i++)
                 {
-                    // Each digit is parsed as hex, which for 1 to 7 gives the same value, so num
-                    // equals i. For example, i = 7 gives "7", which gives 7.
-                    rd.utparams.num = (byte)Convert.ToInt32(i.ToString(), 16);
+                    rd.utparams.num = i;
                     // The distance is read from the text box on the UI thread on every send, so
                     // edits take effect on the next request. An empty or non-numeric value sends
                     // nothing until the box holds a number again.
